@@ -37,10 +37,8 @@ namespace Daldevel.RemoteDesktopManager.Managers
 			Stream stream = entryAssembly.GetManifestResourceStream(manifestName);
 			if (stream == null)
 			{
-				// GetEntryAssembly can return null when hosted from unmanaged code, which would
-				// throw on the next line.
 				entryAssembly = Assembly.GetEntryAssembly();
-				stream = entryAssembly.GetManifestResourceStream(manifestName);
+				stream = entryAssembly?.GetManifestResourceStream(manifestName);
 			}
 
 			return stream;
