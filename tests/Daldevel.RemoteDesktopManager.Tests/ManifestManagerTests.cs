@@ -1,3 +1,4 @@
+using System;
 using System.Text;
 using Daldevel.RemoteDesktopManager.Managers;
 using Xunit;
@@ -11,7 +12,8 @@ namespace Daldevel.RemoteDesktopManager.Tests
 		{
 			string text = ManifestManager.GetText(ManifestManager.ExportHtmlStyle);
 
-			Assert.StartsWith("body {", text);
+			// The stylesheet is stored with a UTF-8 byte order mark, which is not part of the text.
+			Assert.StartsWith("body {", text, StringComparison.Ordinal);
 			Assert.Contains("table {", text);
 			Assert.Equal(text, ManifestManager.GetText(ManifestManager.ExportHtmlStyle, Encoding.UTF8));
 			Assert.Contains("table {", ManifestManager.GetText(ManifestManager.ExportInventoryReportHtmlStyle, Encoding.ASCII));

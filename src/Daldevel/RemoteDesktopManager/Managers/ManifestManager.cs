@@ -62,9 +62,9 @@ namespace Daldevel.RemoteDesktopManager.Managers
 				encoding = Encoding.UTF8;
 			}
 
-			// The stream is read whole; a UTF-8 byte order mark would stay in the result as a
-			// leading character.
-			return encoding.GetString(StreamUtils.ToArray(manifestResource));
+			// The stream is read whole; a leading byte order mark is not part of the text.
+			string text = encoding.GetString(StreamUtils.ToArray(manifestResource));
+			return text.Length > 0 && text[0] == '\uFEFF' ? text.Substring(1) : text;
 		}
 
 		public const string AccessDatabase = "Daldevel.RemoteDesktopManager.Resources.BlankConnections.mdb";
