@@ -28,6 +28,8 @@ namespace Daldevel.RemoteDesktopManager.Tests
 		{
 			Assert.Equal("Site name", UIResources.lblSiteName);
 			Assert.Equal("Version: 2.1", string.Format(UIResources.lblVersionX, "2.1"));
+			// Each line of the WMI report template is whole, so no macro is left open.
+			Assert.All(UIResources.WMIHelperGetRemoteSystemInformationHtmlDetails.Split('\n'), line => Assert.EndsWith("<br>", line.TrimEnd(), StringComparison.Ordinal));
 		}
 
 		[Fact]
