@@ -31,14 +31,14 @@ namespace Daldevel.RemoteDesktopManager.Managers
 				return null;
 			}
 
-			Assembly entryAssembly = Assembly.GetExecutingAssembly();
+			Assembly assembly = Assembly.GetExecutingAssembly();
 			// Looks in this assembly first; only when the name is absent here does it fall back to
 			// the entry assembly, so a same-named resource here always wins.
-			Stream stream = entryAssembly.GetManifestResourceStream(manifestName);
+			Stream stream = assembly.GetManifestResourceStream(manifestName);
 			if (stream == null)
 			{
-				entryAssembly = Assembly.GetEntryAssembly();
-				stream = entryAssembly?.GetManifestResourceStream(manifestName);
+				assembly = Assembly.GetEntryAssembly();
+				stream = assembly?.GetManifestResourceStream(manifestName);
 			}
 
 			return stream;
