@@ -1332,14 +1332,9 @@ namespace WMITester {
             }
         }
 
-        /// <summary>
-        /// The key is split across two literals joined with an empty string. The result is the same
-        /// single key, so any change must keep the joined text identical to the resource name.
-        /// </summary>
         internal static string lblWarningWeRecommendThatYouDeployAtLeastTwoInstancesPerRoleToEnsureHighAvailability {
             get {
-                return ResourceManager.GetString("lblWarningWeRecommendThatYouDeployAtLeastTwoInstancesPerRoleToEnsureHighAvailability" +
-                        "", resourceCulture);
+                return ResourceManager.GetString("lblWarningWeRecommendThatYouDeployAtLeastTwoInstancesPerRoleToEnsureHighAvailability", resourceCulture);
             }
         }
 

@@ -24,8 +24,7 @@ namespace WMITester {
         internal static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if (object.ReferenceEquals(resourceMan, null)) {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("WMITester.UIResources", typeof(UIResources).Assembly);
-                    resourceMan = temp;
+                    resourceMan = new global::System.Resources.ResourceManager("WMITester.UIResources", typeof(UIResources).Assembly);
                 }
                 return resourceMan;
             }

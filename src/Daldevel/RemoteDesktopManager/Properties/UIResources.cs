@@ -23,8 +23,7 @@ namespace Daldevel.RemoteDesktopManager.Properties
 			{
                 if (object.ReferenceEquals(resourceMan, null))
 				{
-					ResourceManager resourceManager = new ResourceManager("Daldevel.RemoteDesktopManager.Properties.UIResources", typeof(UIResources).Assembly);
-					resourceMan = resourceManager;
+					resourceMan = new ResourceManager("Daldevel.RemoteDesktopManager.Properties.UIResources", typeof(UIResources).Assembly);
 				}
 				return resourceMan;
 			}
